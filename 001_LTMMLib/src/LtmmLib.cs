@@ -1,3 +1,4 @@
+using IStream = System.Runtime.InteropServices.ComTypes.IStream;
 namespace LTMMLib
 {
 

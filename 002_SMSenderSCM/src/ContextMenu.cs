@@ -125,7 +125,7 @@ namespace SMSender.SCM
                     {
                         icon = menuItem.Icon;
                         icon.MakeTransparent(menuItem.TransparentColor);
-                        Win32.SetMenuItemBitmaps(menuItem.Parent.Container, menuItem.Position, Win32.MenuFlags.MF_BYPOSITION, icon.GetHbitmap(), icon.GetHbitmap());
+                        Win32.SetMenuItemBitmaps(parentMenu, menuItem.Position, Win32.MenuFlags.MF_BYPOSITION, icon.GetHbitmap(), icon.GetHbitmap());
                     }
                 }
                 else if (menuItem.Separator)
