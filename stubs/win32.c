@@ -15,9 +15,7 @@ typedef void *HANDLE;
 #define MF_BYPOSITION 0x0400u
 #define MF_POPUP 0x0010u
 #define MF_SEPARATOR 0x0800u
-#define MF_STATE_MASK 0x008Bu /* MF_GRAYED | MF_DISABLED | MF_CHECKED | MF_HILITE */
 
-#define MIIM_STATE 0x01u
 #define MIIM_ID 0x02u
 #define MIIM_SUBMENU 0x04u
 #define MIIM_CHECKMARKS 0x08u
@@ -170,8 +168,6 @@ BOOL GetMenuItemInfoA(HANDLE hMenu, UINT position, BOOL byPosition, menuiteminfo
     item_t *item = &menu->items[at];
     if (info->fMask & MIIM_FTYPE)
         info->fType = item->flags & MF_SEPARATOR;
-    if (info->fMask & MIIM_STATE)
-        info->fState = item->flags & MF_STATE_MASK;
     if (info->fMask & MIIM_ID)
         info->wID = (UINT)item->id;
     if (info->fMask & MIIM_SUBMENU)

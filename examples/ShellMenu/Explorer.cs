@@ -31,7 +31,10 @@ namespace ShellMenu
         public const uint FirstCommand = 100;
         public const int LastCommand = 200;
         private const uint GHND = 0x0042;
-        private const uint MIIM_STATE_ID_SUBMENU_CHECKMARKS_STRING_FTYPE = 0x014F;
+        /// <summary>
+        /// MIIM_ID | MIIM_SUBMENU | MIIM_CHECKMARKS | MIIM_STRING | MIIM_FTYPE.
+        /// </summary>
+        private const uint ItemInfoMask = 0x014E;
         private const int S_OK = 0;
         private const int DV_E_FORMATETC = unchecked((int)0x80040064);
         private const int E_NOTIMPL = unchecked((int)0x80004001);
@@ -84,7 +87,7 @@ namespace ShellMenu
             {
                 MENUITEMINFO info = new MENUITEMINFO();
                 info.cbSize = (uint)Marshal.SizeOf(typeof(MENUITEMINFO));
-                info.fMask = MIIM_STATE_ID_SUBMENU_CHECKMARKS_STRING_FTYPE;
+                info.fMask = ItemInfoMask;
                 info.cch = 256;
                 info.dwTypeData = Marshal.AllocHGlobal((int)info.cch);
                 GetMenuItemInfo(menu, (uint)i, true, ref info);
