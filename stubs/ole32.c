@@ -29,13 +29,11 @@ typedef struct
     uint8_t data4[8];
 } guid_t;
 
-typedef struct object object_t;
-
-struct object
+typedef struct
 {
     void **vtable;
     ULONG references;
-};
+} object_t;
 
 /* ltmmSampleSourceClass and ltmmSampleTargetClass. */
 static const guid_t classes[] = {
