@@ -1,7 +1,8 @@
 /*
  * A stand-in for COM activation (ole32's CoCreateInstance) and for the objects of the native
  * multimedia library that LTMMLib declares; not COM, not that library. It creates only the sample
- * source and the sample target; any other class, the support manager among them, is not registered.
+ * source, the sample target and the stream moniker; any other class, the support manager among them,
+ * is not registered.
  * An object answers QueryInterface for any IID with itself, counts its references, and returns S_OK
  * from every other slot with its out-parameters left as they are. It reports on standard error the
  * class created, each IID asked for and the number of each slot called.
@@ -35,10 +36,11 @@ typedef struct
     ULONG references;
 } object_t;
 
-/* ltmmSampleSourceClass and ltmmSampleTargetClass. */
+/* ltmmSampleSourceClass, ltmmSampleTargetClass and ltmmStreamMonikerClass. */
 static const guid_t classes[] = {
     {0x00150929, 0xB1BA, 0x11CE, {0xAB, 0xC6, 0xF5, 0xB2, 0xE7, 0x9D, 0x9E, 0x3F}},
     {0x0015092A, 0xB1BA, 0x11CE, {0xAB, 0xC6, 0xF5, 0xB2, 0xE7, 0x9D, 0x9E, 0x3F}},
+    {0x00150959, 0xB1BA, 0x11CE, {0xAB, 0xC6, 0xF5, 0xB2, 0xE7, 0x9D, 0x9E, 0x3F}},
 };
 
 static void report(const char *what, const guid_t *guid)
