@@ -84,15 +84,24 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void ATopLevelEntryGetsItsIcon()
+        public void ATopLevelCommandGetsItsIdIconAndClickAndATopLevelSeparatorStaysOne()
         {
             TestMenu handler = new TestMenu();
-            handler.InsertMenu(new MenuItem(0, false, "Top", new Bitmap(16, 16), Color.Black));
+            MenuItem top = new MenuItem(0, false, "Top", new Bitmap(16, 16), Color.Black);
+            handler.InsertMenu(top);
+            handler.InsertMenu(new MenuItem(1, true, null));
+            List<string> received = null;
+            top.Click += delegate(List<string> selection) { received = selection; };
             int result;
 
-            ShellEntry top = Assert.Single(show(handler, files, out result));
-            Assert.Equal("Top", top.Text);
-            Assert.True(top.Icon);
+            List<ShellEntry> menu = show(handler, files, out result);
+            Assert.Equal(2, menu.Count);
+            Assert.Equal("Top", menu[0].Text);
+            Assert.Equal(100u, menu[0].Id);
+            Assert.True(menu[0].Icon);
+            Assert.True(menu[1].Separator);
+            Assert.True(Explorer.Click(handler, menu, "Top"));
+            Assert.Equal(files, received);
         }
 
         [Fact]

@@ -88,7 +88,6 @@ namespace SMSender.SCM
         private void buildMenus(Win32.HMenu parentMenu, MenuItem menuItems)
         {
             Win32.HMenu subMenu;
-            Win32.HMenu menuToInsert;
             Bitmap icon;
 
             foreach (MenuItem menuItem in menuItems)
@@ -115,11 +114,11 @@ namespace SMSender.SCM
                         Win32.SetMenuItemBitmaps(parentMenu, menuItem.Position, Win32.MenuFlags.MF_BYPOSITION, icon.GetHbitmap(), icon.GetHbitmap());
                     }
                 }
-                else if (this.rootIntPtr == parentMenu.handle)
+                else if (this.rootIntPtr == parentMenu.handle && !menuItem.Separator)
                 {
-                    menuToInsert = Win32.CreatePopupMenu();
-                    Win32.InsertMenu(parentMenu, menuItem.Position, Win32.MenuFlags.MF_BYPOSITION, menuToInsert.handle, menuItem.Text);
-                    menuItem.Container = menuToInsert;
+                    Win32.InsertMenu(parentMenu, menuItem.Position, Win32.MenuFlags.MF_BYPOSITION, (IntPtr)(menuItem.Position + this.basePosition), menuItem.Text);
+                    menuItem.Container = parentMenu;
+                    this.commands.Add(menuItem.Position, menuItem);
 
                     if (menuItem.Icon != null)
                     {
@@ -211,6 +210,8 @@ namespace SMSender.SCM
         {
             // Stored before the flag test so this call's idCmdFirst is used for the command ids.
             this.basePosition = (int)idCmdFirst;
+            this.currentPosition = 0;
+            this.commands.Clear();
 
             // Builds when none of DEFAULTONLY, VERBSONLY or NOVERBS is set, or when EXPLORE is
             // set.
